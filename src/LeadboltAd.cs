@@ -18,9 +18,9 @@ public class LeadboltAd : UnityEngine.MonoBehaviour
     }
     public static void loadDisplayAd()
     {
-        global::AdController.initAdWithSectionId("YOUR_SECTION_ID", global::AdController.TYPE_DISPLAY);
-        global::AdController.loadAdToCache();
-        global::AdController.loadAd();
+        AdController.initAdWithSectionId("YOUR_SECTION_ID", AdController.TYPE_DISPLAY);
+        AdController.loadAdToCache();
+        AdController.loadAd();
     }
     public virtual void Main()
     {
